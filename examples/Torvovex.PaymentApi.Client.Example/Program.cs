@@ -8,9 +8,10 @@ var type = typeof(PassengerNameModel).Assembly.GetType("Torvovex.PaymentApi.Clie
 object model;
 try
 {
-    model = JsonConvert.DeserializeObject(File.ReadAllText(args[1]), type)!;
+    model = JsonConvert.DeserializeObject(File.ReadAllText(args[1]), type)
+        ?? throw new JsonSerializationException("The file holds no JSON object.");
 }
-catch (JsonSerializationException e)
+catch (JsonException e)
 {
     Console.WriteLine(e.Message);
     return 1;

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.Reflection;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -94,5 +95,18 @@ public class ModelTests
         var name = JsonConvert.DeserializeObject<PassengerNameModel>("{\"fullName\":\"Ada Lovelace\"}")!;
         Assert.Equal("Ada Lovelace", name.FullName);
         Assert.Equal("{\"fullName\":\"Ada Lovelace\"}", JsonConvert.SerializeObject(name));
+    }
+
+    [Fact]
+    public void ExampleRefusesMalformedAndEmptyBodies()
+    {
+        var main = Assembly.Load("Torvovex.PaymentApi.Client.Example").EntryPoint!;
+        foreach (var body in new[] { "{\"brandId\": x}", "" })
+        {
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, body);
+            Assert.Equal(1, main.Invoke(null, new object[] { new[] { "OnlinePaymentCreateModel", file } }));
+            File.Delete(file);
+        }
     }
 }
