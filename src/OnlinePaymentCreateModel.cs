@@ -6,18 +6,18 @@ namespace Torvovex.PaymentApi.Client
     public class OnlinePaymentCreateModel
     {
         [global::Newtonsoft.Json.JsonPropertyAttribute("staffMemberId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::System.ComponentModel.DataAnnotations.Range(1D, 1.7976931348623157E+308D)]
+        [global::System.ComponentModel.DataAnnotations.Range(1D, double.MaxValue)]
         public long? StaffMemberId { get; set; } = default;
 
         [global::Newtonsoft.Json.JsonPropertyAttribute("brandId", Required = global::Newtonsoft.Json.Required.Always)]
-        [global::System.ComponentModel.DataAnnotations.Range(1D, 1.7976931348623157E+308D)]
+        [global::System.ComponentModel.DataAnnotations.Range(1D, double.MaxValue)]
         public long BrandId { get; set; } = 0L;
 
         [global::Newtonsoft.Json.JsonPropertyAttribute("bookingId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
         public long? BookingId { get; set; } = default;
 
         [global::Newtonsoft.Json.JsonPropertyAttribute("bookingOrderId", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::System.ComponentModel.DataAnnotations.Range(1D, 1.7976931348623157E+308D)]
+        [global::System.ComponentModel.DataAnnotations.Range(1D, double.MaxValue)]
         public long? BookingOrderId { get; set; } = default;
 
         [global::Newtonsoft.Json.JsonPropertyAttribute("externalBookingRef", Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
